@@ -1,0 +1,4 @@
+public static class PlayerPref
+{
+    public static string MissionTask;
+}
