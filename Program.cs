@@ -1,16 +1,13 @@
 // Plays Unity's part.
-using System;
 using System.Reflection;
-using System.Threading;
-using UnityEngine.UI;
 
 PlayerPref.MissionTask = args[0];
 var screen = new GP_animation
 {
     TargetTask = new GAui { name = "TargetTask" },
     ExtraTaskComplete = new GAui { name = "ExtraTaskComplete" },
-    TxtTargetTask = new Text(),
-    TxtExtraTaskComple = new Text()
+    TxtTargetTask = new(),
+    TxtExtraTaskComple = new()
 };
 typeof(GP_animation).GetMethod("Awake", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, null);
 Console.WriteLine("auto animation " + GUIAnimSystem.Instance.m_AutoAnimation);

@@ -23,8 +23,8 @@ public class GP_animation : MonoBehaviour {
     public void TargetTaskTextShow()
     {
         TargetTask.MoveIn(GUIAnimSystem.eGUIMove.Self);
-        // Hide is found by name, so renaming it breaks this silently. Repeated shows each queue a
-        // hide.
+        // Hide is found by name, so renaming it breaks this silently.
+        CancelInvoke("TargetTaskTextHide");
         Invoke("TargetTaskTextHide",10f);
     }
 
@@ -37,6 +37,7 @@ public class GP_animation : MonoBehaviour {
     {
         TxtExtraTaskComple.text = Task;
         ExtraTaskComplete.MoveIn(GUIAnimSystem.eGUIMove.Self);
+        CancelInvoke("ExtraTaskCompleteHide");
         Invoke("ExtraTaskCompleteHide", 10f);
     }
 

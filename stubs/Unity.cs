@@ -1,18 +1,21 @@
-// Stand-in for Unity and GUI Animator: only what src/ calls; the console is the screen.
-using System;
-using System.Threading.Tasks;
-
+// Stand-in for Unity and GUI Animator.
 namespace UnityEngine
 {
     public class MonoBehaviour
     {
         public string name;
         public bool enabled = true;
+        List<string[]> due = new();
 
-        public void Invoke(string methodName, float time)
+        public async void Invoke(string methodName, float time)
         {
-            Task.Delay((int)(time * 1000)).ContinueWith(t => GetType().GetMethod(methodName).Invoke(this, null));
+            string[] call = [methodName];
+            due.Add(call);
+            await Task.Delay((int)(time * 1000));
+            if (due.Remove(call)) GetType().GetMethod(methodName).Invoke(this, null);
         }
+
+        public void CancelInvoke(string methodName) { due.RemoveAll(call => call[0] == methodName); }
     }
 
     public class Canvas { }
@@ -20,16 +23,13 @@ namespace UnityEngine
 
 namespace UnityEngine.UI
 {
-    public class Text
-    {
-        public string text { set { Console.WriteLine(value); } }
-    }
+    public class Text { public string text { set { Console.WriteLine(value); } } }
 }
 
 public class GUIAnimSystem
 {
     public enum eGUIMove { Self }
-    public static GUIAnimSystem Instance = new GUIAnimSystem();
+    public static GUIAnimSystem Instance = new();
     public bool m_AutoAnimation = true;
 }
 
